@@ -48,7 +48,6 @@ public class SplashScreen : MonoBehaviour {
             else {
                 Application.LoadLevel(2);
             }
-            Application.LoadLevel(2);
         }
     }
 }
