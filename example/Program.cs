@@ -8,18 +8,17 @@ public class Program
     public static void Main()
     {
         new GDPRPanel().Agree();
-        Console.WriteLine("Agree: scene " + Application.loadedLevel);
         SplashScreen splash = new SplashScreen();
         BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
         typeof(SplashScreen).GetMethod("Awake", flags).Invoke(splash, null);
         MethodInfo update = typeof(SplashScreen).GetMethod("Update", flags);
         Time.deltaTime = 0.5f;
         float seconds = 0;
-        while (Application.loadedLevel == 1 && seconds < 60)
+        while (splash.enabled && Application.loadedLevel == 1 && seconds < 60)
         {
             update.Invoke(splash, null);
             seconds += Time.deltaTime;
         }
-        Console.WriteLine("Splash: scene " + Application.loadedLevel + " after " + seconds + " s");
+        Console.WriteLine("Splash: " + seconds + " s");
     }
 }

@@ -35,6 +35,11 @@ public class SplashScreen : MonoBehaviour {
 	
 	}
 
+    private void OnDestroy()
+    {
+        interstitial.Destroy();
+    }
+
     // Update is called once per frame
     private void Update()
     {
@@ -44,6 +49,7 @@ public class SplashScreen : MonoBehaviour {
             if (interstitial.IsLoaded())
             {
                 interstitial.Show();
+                enabled = false;
             }
             else {
                 Application.LoadLevel(2);

@@ -39,5 +39,10 @@ namespace GoogleMobileAds.Api
             loaded = false;
             OnAdClosed(this, EventArgs.Empty);
         }
+
+        public void Destroy()
+        {
+            loaded = false;
+        }
     }
 }

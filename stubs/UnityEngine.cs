@@ -1,8 +1,9 @@
-// Stand-in for the Unity engine: the host sets the frame time and reads the scene loaded.
+// Stand-in for the Unity engine: the host sets the frame time; loading a scene prints it.
 namespace UnityEngine
 {
     public class MonoBehaviour
     {
+        public bool enabled = true;
     }
 
     public static class Time
@@ -17,6 +18,7 @@ namespace UnityEngine
         public static void LoadLevel(int index)
         {
             loadedLevel = index;
+            System.Console.WriteLine("Load scene " + index);
         }
     }
 }
